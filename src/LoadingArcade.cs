@@ -1,0 +1,45 @@
+using UnityEngine;
+using GoogleMobileAds.Api;
+
+public class LoadingArcade : MonoBehaviour 
+{
+	public static bool blockAds = false;
+	// Use this for initialization
+	void Start () 
+	{
+		// Sets the arcade mode flag before scene 3 loads.
+		PlayerPrefs.SetString("Arcade", "yes");
+		CheckForFirst();
+		Application.LoadLevel(3);
+		ShowBannerAd();
+	}
+	
+	// Update is called once per frame
+	void Update () 
+	{
+	
+	}
+	
+	public void ShowBannerAd()
+	{
+		if(!blockAds)
+		{
+			// Each call builds a new banner; nothing here keeps or destroys an earlier one.
+			BannerView bannerView = new BannerView("YOUR_AD_UNIT_ID", AdSize.SmartBanner, AdPosition.Bottom);
+			AdRequest request = new AdRequest.Builder().Build();
+			bannerView.LoadAd(request);
+		}
+	}
+	
+		public void CheckForFirst()
+	{
+		int numPlays = 0;
+		// Arcade plays are counted under their own key; a missing key reads as 0, so the first
+		// play stores 1.
+		numPlays = PlayerPrefs.GetInt("NumArcPlays");
+		numPlays ++;
+		PlayerPrefs.SetInt("NumArcPlays", numPlays);
+			
+		
+	}
+}

@@ -1,0 +1,50 @@
+using UnityEngine;
+
+/// <summary>
+/// Sits on the in-game pause button and opens the pause screen for the level set by SetPauseLevel.
+/// </summary>
+public class PauseButton : MonoBehaviour {
+	
+	public GameObject pauseButton;
+	public int pLevel;
+	public bool pause = false;
+	
+	public void SetPauseLevel(int p){
+		pLevel = p;
+	}
+	
+	public void IsPaused(bool ip){
+		pause = ip;
+	}
+	
+	void OnMouseDown(){
+		Material mat = renderer.material;
+		Color mycolor = renderer.material.color;
+		mycolor = new Color(1f, 1f, 1f, 0.5f);
+		mat.SetColor("_Color", mycolor);
+	}
+	
+	void OnMouseUp(){
+		Material mat = renderer.material;
+		Color mycolor = renderer.material.color;
+		mycolor = new Color(1f, 1f, 1f, 1f);
+		mat.SetColor("_Color", mycolor);
+		
+		// Taps while pause is true are ignored; other scripts set pause through IsPaused, so
+		// repeated taps do not open the screen again.
+		if(pause == false){
+			GameObject.Find("Candy").GetComponent<Candy>().PauseScreen(pLevel);
+		}
+		
+	}
+
+	// Use this for initialization
+	void Start () {
+	
+	}
+	
+	// Update is called once per frame
+	void Update () {
+	
+	}
+}
