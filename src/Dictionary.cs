@@ -504,23 +504,6 @@ public class Dictionary : MonoBehaviour
                 }
                 done = false;
             }
-            if (wrd.StartsWith("cu") || wrd.StartsWith("cw") || wrd.StartsWith("cy") || wrd.StartsWith("cz"))
-            {
-                string[] records = cu_cz.text.Split(new char[] { '\r', '\n' }, System.StringSplitOptions.RemoveEmptyEntries);
-
-                bool done = false;
-                foreach (string s in records)
-                {
-                    if (s.Equals(wrd))
-                    {
-                        if (!done) {
-                            GameObject.Find("Candy").GetComponent<Candy>().WordIsGood();
-                            done = true;
-                        }
-                    }
-                }
-                done = false;
-            }
             // Every short word starting with "da", such as "dance", uses this one file.
             if (wrd.StartsWith("da"))
             {

@@ -1,0 +1,15 @@
+using UnityEngine;
+
+/// <summary>
+/// Sells the continue on the fail pop-up: a paid continue1 counts the failed level as passed.
+/// </summary>
+public class InAppPurchases : MonoBehaviour {
+
+	public void PurchaseContinue1(){
+		if(Store.Buy("continue1")){
+			Candy candy = GameObject.Find("Candy").GetComponent<Candy>();
+			PlayerPrefs.SetInt("Level", candy.level + 1);
+			candy.SetUpLevel(candy.level + 1);
+		}
+	}
+}
