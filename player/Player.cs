@@ -218,7 +218,7 @@ public class Player {
 			try {
 				player.Run(line);
 			} catch (Exception e) {
-				Console.WriteLine("error: " + e);
+				Console.WriteLine("error: " + e.Message);
 			}
 		}
 	}

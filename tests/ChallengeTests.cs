@@ -20,7 +20,9 @@ public class ChallengeTests : GameTest {
 		Run("wait 5");
 		Assert.Equal(15f, Candy().timeLeft);
 
+		Letters(1, "#####");
 		Run("tap startLevelPlayButton", "wait 5");
+		Assert.DoesNotContain("#", Text("T11") + Text("T12") + Text("T13") + Text("T14") + Text("T15"));
 		Assert.False(Visible("startLevelPop"));
 		Assert.Equal(10f, Candy().timeLeft);
 	}
