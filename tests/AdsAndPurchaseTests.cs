@@ -28,6 +28,19 @@ public class AdsAndPurchaseTests : GameTest {
 	}
 
 	[Fact]
+	public void NoAdLoadsOrShowsWhileAdsAreBlocked () {
+		LoadingArcade.blockAds = true;
+		try {
+			PlayerPrefs.SetString("ArcInst1", "yes");
+			Play("arcade");
+			Run("tap startLevelPlayButton", "wait 45", "tap gameOverHomeButton");
+			Assert.DoesNotContain("ad network", Heard());
+		} finally {
+			LoadingArcade.blockAds = false;
+		}
+	}
+
+	[Fact]
 	public void ReportingButtonsHandTheirEventsToAnalytics () {
 		PlayLevel(4);
 		Assert.Contains("analytics: TotalGamePlays", Heard());
