@@ -11,8 +11,9 @@ using UnityEngine;
 public class Player {
 
 	// One line an object: name, parent, tag. A name that starts with '~' has its renderer and
-	// collider off from the start (nothing to draw or tap). An object whose name is a script's carries that script, a tagged
-	// one the scene's button script, and one whose name holds "Text" a TextMesh.
+	// collider off from the start (nothing to draw or tap). An object whose name is a script's
+	// carries that script, a tagged one the scene's button script, and one whose name holds "Text"
+	// a TextMesh.
 	static readonly string[][] scenes = {
 		new[] {
 			"~CheckRate", "~HomeSounds", "sparkle", "sparkleNext", "sparkleT", "sparkleB", "sparkleL", "sparkleR",

@@ -154,23 +154,27 @@ public class Candy : MonoBehaviour {
 		}
 		board.PopWord();
 
-		if (!arcade && SpellMet() && numWords >= levels.levNumWords && bestWord >= levels.levBestScore && score >= levels.levTotScore) {
+		if (!arcade && !GoalsMet().Contains(false)) {
 			LevelComplete();
 		}
 	}
 
-	bool SpellMet () {
+	/// <summary>
+	/// The four goals, in the order of the checks: every spell word spelled, words, best word, score.
+	/// </summary>
+	List<bool> GoalsMet () {
+		bool spelled = true;
 		foreach (string w in levels.levSpellWords) {
-			if (w != "endoflist" && !spelledWords.Contains(w)) return false;
+			if (w != "endoflist" && !spelledWords.Contains(w)) spelled = false;
 		}
-		return true;
+		return new List<bool>{ spelled, numWords >= levels.levNumWords, bestWord >= levels.levBestScore, score >= levels.levTotScore };
 	}
 
-	void ShowChecks (GameObject spell, GameObject words, GameObject best, GameObject total) {
-		spell.renderer.enabled = SpellMet();
-		words.renderer.enabled = numWords >= levels.levNumWords;
-		best.renderer.enabled = bestWord >= levels.levBestScore;
-		total.renderer.enabled = score >= levels.levTotScore;
+	void ShowChecks (params GameObject[] checks) {
+		List<bool> met = GoalsMet();
+		for (int c = 0; c < checks.Length; c++) {
+			checks[c].renderer.enabled = met[c];
+		}
 	}
 
 	// The pop-ups pause the game, which stops the timer sound.

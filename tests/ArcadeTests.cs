@@ -17,6 +17,10 @@ public class ArcadeTests : GameTest {
 		Run("wait 45");
 	}
 
+	static int[] TopThree () {
+		return new[] { PlayerPrefs.GetInt("HighScore1"), PlayerPrefs.GetInt("HighScore2"), PlayerPrefs.GetInt("HighScore3") };
+	}
+
 	[Fact]
 	public void ArcadeStartsWithItsPopUpAndThenRunsTheClock () {
 		PlayerPrefs.SetString("ArcInst1", "yes");
@@ -65,7 +69,7 @@ public class ArcadeTests : GameTest {
 		PlayRound("cat");
 		Assert.Equal("2nd Place!", Text("YourScoreTextGO"));
 		Assert.Equal("1: 25|2: 9|3: 0", Text("HighScore1TextGO") + "|" + Text("HighScore2TextGO") + "|" + Text("HighScore3TextGO"));
-		Assert.Equal(new[] { 25, 9, 0 }, new[] { PlayerPrefs.GetInt("HighScore1"), PlayerPrefs.GetInt("HighScore2"), PlayerPrefs.GetInt("HighScore3") });
+		Assert.Equal(new[] { 25, 9, 0 }, TopThree());
 	}
 
 	[Fact]
@@ -87,11 +91,11 @@ public class ArcadeTests : GameTest {
 		PlayerPrefs.SetInt("HighScore3", 9);
 		// A tie does not beat the entry it ties: 16 enters below the 16, above the 9.
 		PlayRound("cats");
-		Assert.Equal(new[] { 25, 16, 16 }, new[] { PlayerPrefs.GetInt("HighScore1"), PlayerPrefs.GetInt("HighScore2"), PlayerPrefs.GetInt("HighScore3") });
+		Assert.Equal(new[] { 25, 16, 16 }, TopThree());
 		Assert.Contains("sound: passLevelSnd", Heard());
 
 		PlayRound("zebra", "cat");
-		Assert.Equal(new[] { 34, 25, 16 }, new[] { PlayerPrefs.GetInt("HighScore1"), PlayerPrefs.GetInt("HighScore2"), PlayerPrefs.GetInt("HighScore3") });
+		Assert.Equal(new[] { 34, 25, 16 }, TopThree());
 		Assert.Equal("1st Place!", Text("YourScoreTextGO"));
 
 		PlayRound("cat");
