@@ -134,7 +134,11 @@ public class Player {
 	}
 
 	static void Send (MonoBehaviour s, string message) {
-		MethodInfo m = s.GetType().GetMethod(message, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance);
+		// Like Unity, a message method declared on a base class of the script counts, private or not.
+		MethodInfo m = null;
+		for (Type t = s.GetType(); m == null && t != null; t = t.BaseType) {
+			m = t.GetMethod(message, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance);
+		}
 		if (m != null) m.Invoke(s, BindingFlags.DoNotWrapExceptions, null, null, null);
 	}
 

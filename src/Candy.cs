@@ -178,7 +178,7 @@ public class Candy : MonoBehaviour {
 	}
 
 	// The pop-ups pause the game, which stops the timer sound.
-	void LevelComplete () {
+	public void LevelComplete () {
 		if (level == levels.maxLevs) {
 			PlayerPrefs.SetString("BeatGame", "Yes");
 			PauseGame();

@@ -7,9 +7,7 @@ public class InAppPurchases : MonoBehaviour {
 
 	public void PurchaseContinue1(){
 		if(Store.Buy("continue1")){
-			Candy candy = GameObject.Find("Candy").GetComponent<Candy>();
-			PlayerPrefs.SetInt("Level", candy.level + 1);
-			candy.SetUpLevel(candy.level + 1);
+			GameObject.Find("Candy").GetComponent<Candy>().LevelComplete();
 		}
 	}
 }

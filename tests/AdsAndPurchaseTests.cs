@@ -94,8 +94,19 @@ public class AdsAndPurchaseTests : GameTest {
 		Store.Grant("continue1");
 		Run("tap buyLevelButton");
 		Assert.Equal(5, PlayerPrefs.GetInt("Level"));
-		Assert.True(Visible("startLevelPop"));
+		Assert.True(Visible("levelCompletePop"));
 		Assert.False(Visible("levelFailPop"));
+		Run("tap levelCompletPlayButton");
+		Assert.True(Visible("startLevelPop"));
 		Assert.Equal("Level 5", Text("LevelNameText"));
+
+		PlayLevel(75);
+		for (int i = 0; i < 2; i++) Run("wait 99", "tap levelFailPlayButton", "tap startLevelPlayButton");
+		Run("wait 99");
+		Store.Grant("continue1");
+		Run("tap buyLevelButton");
+		Assert.True(Visible("beatGamePop"));
+		Assert.Equal("Yes", PlayerPrefs.GetString("BeatGame"));
+		Assert.Equal(75, PlayerPrefs.GetInt("Level"));
 	}
 }

@@ -49,19 +49,21 @@ public class MenuTests : GameTest {
 
 	[Fact]
 	public void SoundButtonFlipsTheSavedSettingTheIconAndTheMenuSounds () {
+		PlayerPrefs.SetString("SoundSetting", "Off");
 		player = new Player();
-		Run("tap settingsButton");
 		Heard();
+		Run("tap settingsButton");
+		Assert.Equal("", Heard());
+		Run("tap soundButton");
+		Assert.Equal("On", PlayerPrefs.GetString("SoundSetting"));
+		Assert.Equal("IconSoundOn", Object("soundButton").renderer.material.name);
+		Assert.Contains("sound: popupSnd", Heard());
+
 		Run("tap soundButton");
 		Assert.Equal("Off", PlayerPrefs.GetString("SoundSetting"));
 		Assert.Equal("IconSoundOff", Object("soundButton").renderer.material.name);
 		Run("tap howToButton");
 		Assert.Equal("", Heard());
-
-		Run("tap soundButton");
-		Assert.Equal("On", PlayerPrefs.GetString("SoundSetting"));
-		Assert.Equal("IconSoundOn", Object("soundButton").renderer.material.name);
-		Assert.Contains("sound: popupSnd", Heard());
 	}
 
 	[Fact]
