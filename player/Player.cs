@@ -133,12 +133,18 @@ public class Player {
 		}
 	}
 
-	static void Send (MonoBehaviour s, string message) {
-		// Like Unity, a message method declared on a base class of the script counts, private or not.
+	/// <summary>The script's method for the message, else null: like Unity, one declared on a base
+	/// class of the script counts, private or not.</summary>
+	static MethodInfo Message (MonoBehaviour s, string message) {
 		MethodInfo m = null;
 		for (Type t = s.GetType(); m == null && t != null; t = t.BaseType) {
 			m = t.GetMethod(message, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance);
 		}
+		return m;
+	}
+
+	static void Send (MonoBehaviour s, string message) {
+		MethodInfo m = Message(s, message);
 		if (m != null) m.Invoke(s, BindingFlags.DoNotWrapExceptions, null, null, null);
 	}
 
@@ -196,8 +202,8 @@ public class Player {
 			Console.WriteLine("  " + g.name + ": " + g.GetComponent<TextMesh>().text + ColorName(g.renderer.material.color));
 		}
 		Console.WriteLine("can tap: " + string.Join(" ", GameObject.scene.Where(g => g.activeInHierarchy && g.collider.enabled
-			&& g.GetComponent<Tile>() == null && g.GetComponents<MonoBehaviour>().Any(s => s.GetType().GetMethod("OnMouseUp",
-			BindingFlags.NonPublic | BindingFlags.Instance) != null)).Select(g => g.name)));
+			&& g.GetComponent<Tile>() == null && g.GetComponents<MonoBehaviour>().Any(s => Message(s, "OnMouseUp") != null))
+			.Select(g => g.name)));
 		GameObject board = GameObject.Find("Board");
 		if (board == null) return;
 		foreach (Tile[] row in board.GetComponentsInChildren<Tile>().GroupBy(t => t.row).Select(r => r.ToArray())) {
