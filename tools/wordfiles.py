@@ -22,8 +22,8 @@ for word in open(words_file, encoding="utf-8", errors="replace").read().split("\
         continue
     if len(word) >= 9:
         files[next(n for n in nine if word[0] in n[5:])].append(word)
-    elif bisect.bisect_right(starts, word) > 0:
-        files[short[bisect.bisect_right(starts, word) - 1]].append(word)
+    elif (i := bisect.bisect_right(starts, word)) > 0:
+        files[short[i - 1]].append(word)
 
 out = os.path.join(root, "src", "Resources", "Dictionary")
 os.makedirs(out, exist_ok=True)
