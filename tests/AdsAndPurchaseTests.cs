@@ -6,6 +6,12 @@ public class AdsAndPurchaseTests : GameTest {
 
 	const string shown = "ad network: shows interstitial";
 
+	/// <summary>Lets the clock of the level that is playing run out three times in a row, retrying between.</summary>
+	void FailThreeTimes (string wait) {
+		Run(wait);
+		for (int i = 0; i < 2; i++) Run("tap levelFailPlayButton", "tap startLevelPlayButton", wait);
+	}
+
 	[Fact]
 	public void InterstitialLoadsOnPlayAndShowsAfterEveryThirdLevelOrOnTheWayHome () {
 		PlayerPrefs.SetInt("Level", 3);
@@ -78,8 +84,8 @@ public class AdsAndPurchaseTests : GameTest {
 	[Fact]
 	public void BuyingTheContinueAnswersUnpaidAndLeavesTheLevel () {
 		PlayLevel(4);
-		for (int i = 0; i < 3; i++) Run("wait 15", "tap levelFailPlayButton", "tap startLevelPlayButton");
-		Run("wait 15", "tap buyLevelButton");
+		FailThreeTimes("wait 15");
+		Run("tap buyLevelButton");
 		Assert.Contains("store: continue1 not paid", Heard());
 		Assert.True(Visible("levelFailPop") && Visible("buyLevelButton"));
 		Assert.Equal(4, PlayerPrefs.GetInt("Level"));
@@ -89,8 +95,7 @@ public class AdsAndPurchaseTests : GameTest {
 	[Fact]
 	public void PaidContinueCountsTheFailedLevelAsPassed () {
 		PlayLevel(4);
-		for (int i = 0; i < 2; i++) Run("wait 15", "tap levelFailPlayButton", "tap startLevelPlayButton");
-		Run("wait 15");
+		FailThreeTimes("wait 15");
 		Store.Grant("continue1");
 		Run("tap buyLevelButton");
 		Assert.Equal(5, PlayerPrefs.GetInt("Level"));
@@ -101,8 +106,7 @@ public class AdsAndPurchaseTests : GameTest {
 		Assert.Equal("Level 5", Text("LevelNameText"));
 
 		PlayLevel(75);
-		for (int i = 0; i < 2; i++) Run("wait 99", "tap levelFailPlayButton", "tap startLevelPlayButton");
-		Run("wait 99");
+		FailThreeTimes("wait 99");
 		Store.Grant("continue1");
 		Run("tap buyLevelButton");
 		Assert.True(Visible("beatGamePop"));
