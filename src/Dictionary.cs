@@ -1752,7 +1752,7 @@ public class Dictionary : MonoBehaviour
                 done = false;
             }
             // "voice" matches "vo" and is looked up in vi_vy.
-            if (wrd.StartsWith("vi") || wrd.StartsWith("vo") || wrd.StartsWith("vr") || wrd.StartsWith("vu"))
+            if (wrd.StartsWith("vi") || wrd.StartsWith("vo") || wrd.StartsWith("vr") || wrd.StartsWith("vu") || wrd.StartsWith("vy"))
             {
             string[] records = vi_vy.text.Split(new char[] { '\r', '\n' }, System.StringSplitOptions.RemoveEmptyEntries);
 

@@ -9,6 +9,12 @@ public class Loading : MonoBehaviour
 	/// Static, so a single setting serves every instance and lasts across scene loads.
 	/// </summary>
 	public static bool blockAds = false;
+
+	/// <summary>
+	/// The one banner of the session, kept across scene loads and shared with LoadingArcade, so
+	/// each visit loads a new ad into it and no banner piles up over another.
+	/// </summary>
+	public static BannerView bannerView;
 	
 	// Use this for initialization
 	void Start () 
@@ -31,7 +37,8 @@ public class Loading : MonoBehaviour
 	{
 		if(!blockAds)
 		{	
-			BannerView bannerView = new BannerView("YOUR_AD_UNIT_ID", AdSize.SmartBanner, AdPosition.Bottom);
+			if (bannerView == null)
+				bannerView = new BannerView("YOUR_AD_UNIT_ID", AdSize.SmartBanner, AdPosition.Bottom);
 			AdRequest request = new AdRequest.Builder().Build();
 			bannerView.LoadAd(request);
 		}

@@ -24,10 +24,11 @@ public class LoadingArcade : MonoBehaviour
 	{
 		if(!blockAds)
 		{
-			// Each call builds a new banner; nothing here keeps or destroys an earlier one.
-			BannerView bannerView = new BannerView("YOUR_AD_UNIT_ID", AdSize.SmartBanner, AdPosition.Bottom);
+			// The banner that Loading keeps serves both modes; only the first call builds it.
+			if (Loading.bannerView == null)
+				Loading.bannerView = new BannerView("YOUR_AD_UNIT_ID", AdSize.SmartBanner, AdPosition.Bottom);
 			AdRequest request = new AdRequest.Builder().Build();
-			bannerView.LoadAd(request);
+			Loading.bannerView.LoadAd(request);
 		}
 	}
 	

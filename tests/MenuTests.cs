@@ -143,6 +143,10 @@ public class MenuTests : GameTest {
 		Assert.Equal(5, PlayerPrefs.GetInt("NumSavePlays"));
 		Assert.Equal(3, Application.loadedLevel);
 		Assert.Contains("ad network: loads and shows a smart banner (YOUR_AD_UNIT_ID) at the bottom", Heard());
+		Play("challenge");
+		string again = Heard();
+		Assert.Contains("ad network: loads and shows", again);
+		Assert.DoesNotContain("ad network: makes", again);
 	}
 
 	[Fact]
@@ -152,5 +156,10 @@ public class MenuTests : GameTest {
 		Assert.Equal(1, PlayerPrefs.GetInt("NumArcPlays"));
 		Assert.Equal(3, Application.loadedLevel);
 		Assert.Contains("ad network: loads and shows a smart banner", Heard());
+		Play("challenge");
+		Play("arcade");
+		string again = Heard();
+		Assert.Contains("ad network: loads and shows", again);
+		Assert.DoesNotContain("ad network: makes", again);
 	}
 }

@@ -12,6 +12,7 @@ namespace GoogleMobileAds.Common
         public void CreateBannerView(string adUnitId, AdSize adSize, AdPosition position)
         {
             description = "a " + adSize + " banner (" + adUnitId + ") at the " + position.ToString().ToLower();
+            Debug.Log("ad network: makes " + description);
         }
 
         // A banner shows as soon as it has loaded.
