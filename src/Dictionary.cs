@@ -414,7 +414,7 @@ public class Dictionary : MonoBehaviour
                 done = false;
             }
             // "chips" matches "chi" and "city" matches "ci"; both are looked up in chi_ci.
-            if (wrd.StartsWith("chi") || wrd.StartsWith("chl") || wrd.StartsWith("cho") || wrd.StartsWith("chr") || wrd.StartsWith("cht") || wrd.StartsWith("chu") || wrd.StartsWith("chu") || wrd.StartsWith("ci"))
+            if (wrd.StartsWith("chi") || wrd.StartsWith("chl") || wrd.StartsWith("cho") || wrd.StartsWith("chr") || wrd.StartsWith("cht") || wrd.StartsWith("chu") || wrd.StartsWith("chy") || wrd.StartsWith("ci"))
             {
             string[] records = chi_ci.text.Split(new char[] { '\r', '\n' }, System.StringSplitOptions.RemoveEmptyEntries);
 
