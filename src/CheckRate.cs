@@ -16,8 +16,6 @@ public class CheckRate : MonoBehaviour
         // Missing key yields 0, so the first launch stores 1; counts each time this component
         // starts.
         int noOfTimesPlayed = PlayerPrefs.GetInt("TimesPlayed");
-        // Read but unused; missing key yields an empty string.
-        string rate = PlayerPrefs.GetString("rated");
         noOfTimesPlayed++;
         PlayerPrefs.SetInt("TimesPlayed", noOfTimesPlayed);
     }
