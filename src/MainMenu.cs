@@ -625,16 +625,14 @@ public class MainMenu : MonoBehaviour {
 	/// </summary>
 	void OnMouseDown(){
 		Material mat = renderer.material;
-		Color mycolor = renderer.material.color;
-		mycolor = new Color(1f, 1f, 1f, 0.5f);
+		Color mycolor = new Color(1f, 1f, 1f, 0.5f);
 		mat.SetColor("_Color", mycolor);
 	}
 	
 	void OnMouseUp(){
 		
 		Material mat = renderer.material;
-		Color mycolor = renderer.material.color;
-		mycolor = new Color(1f, 1f, 1f, 1f);
+		Color mycolor = new Color(1f, 1f, 1f, 1f);
 		mat.SetColor("_Color", mycolor);
 		
 		// Tags are tested one after another without else, so a tag matches at most one branch and

@@ -19,15 +19,13 @@ public class PauseButton : MonoBehaviour {
 	
 	void OnMouseDown(){
 		Material mat = renderer.material;
-		Color mycolor = renderer.material.color;
-		mycolor = new Color(1f, 1f, 1f, 0.5f);
+		Color mycolor = new Color(1f, 1f, 1f, 0.5f);
 		mat.SetColor("_Color", mycolor);
 	}
 	
 	void OnMouseUp(){
 		Material mat = renderer.material;
-		Color mycolor = renderer.material.color;
-		mycolor = new Color(1f, 1f, 1f, 1f);
+		Color mycolor = new Color(1f, 1f, 1f, 1f);
 		mat.SetColor("_Color", mycolor);
 		
 		// Taps while pause is true are ignored; other scripts set pause through IsPaused, so

@@ -692,8 +692,7 @@ public class PopWindows : MonoBehaviour {
 	/// </summary>
 	void OnMouseDown() {
 		Material thisMat = renderer.material;
-		Color thisColor = renderer.material.color;
-		thisColor = new Color(1, 1, 1, 0.5f);
+		Color thisColor = new Color(1, 1, 1, 0.5f);
 		thisMat.SetColor("_Color", thisColor);
 		GameObject.Find("Sounds").GetComponent<Sounds>().PlayButton();
 	}
@@ -705,8 +704,7 @@ public class PopWindows : MonoBehaviour {
 	/// </summary>
 	void OnMouseUp() {
 		Material thisMat = renderer.material;
-		Color thisColor = renderer.material.color;
-		thisColor = new Color(1, 1, 1, 1);
+		Color thisColor = new Color(1, 1, 1, 1);
 		thisMat.SetColor("_Color", thisColor);
 		if (tag == "closetest") { HideGameOverPopup(); }
 		if (tag == "instNext1") { HideInstructionsPopup1(); ShowInstructionsPopup2(); }
