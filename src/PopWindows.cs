@@ -527,19 +527,15 @@ public class PopWindows : MonoBehaviour {
 		// Level 0 means arcade. Only this branch clears the description, so a numbered level keeps
 		// whatever text levelDesc already holds.
 		if (lvNm == 0) {
-			string lvlName1 = "Arcade!";
-			string lvlName2 = string.Empty;
-			levelName.text = lvlName1;
-			levelDesc.text = lvlName2;
+			levelName.text = "Arcade!";
+			levelDesc.text = string.Empty;
 		} else {
-			string lvlName = "Level " + lvNm.ToString();
-			levelName.text = lvlName;
+			levelName.text = "Level " + lvNm.ToString();
 		}
 	}
 	
 	public void UpdateLevelMaxTime(int lvTm) {
-		string lvlName = "Timer Max: " + lvTm.ToString() + " Seconds";
-		levelMaxTime.text = lvlName;
+		levelMaxTime.text = "Timer Max: " + lvTm.ToString() + " Seconds";
 		// The cutoff is 31, so 30 seconds or less shows red and 31 or more shows green.
 		if (lvTm < 31) {
 			levelMaxTime.renderer.material.SetColor ("_Color", Color.red);
