@@ -549,11 +549,11 @@ public class PopWindows : MonoBehaviour {
 	/// four stay in step.
 	/// </summary>
 	public void UpdateSpellText(string st, int sz) {
-		string newName;
+		string newText;
 		// "endoflist" is a sentinel meaning there are no special words. It is matched exactly and
 		// case-sensitively, and it gets the smaller white text.
 		if (st == "endoflist") {
-			newName = "No special words this level.";
+			newText = "No special words this level.";
 			levelSpell.fontSize = 45;
 			levelCompleteSpell.fontSize = 45;
 			levelFailSpell.fontSize = 45;
@@ -563,7 +563,7 @@ public class PopWindows : MonoBehaviour {
 			levelFailSpell.renderer.material.SetColor ("_Color", Color.white);
 			pauseSpell.renderer.material.SetColor ("_Color", Color.white);
 		} else if (sz > 1) {
-			newName = "Spell: " + st + " +" + (sz - 1);
+			newText = "Spell: " + st + " +" + (sz - 1);
 			levelSpell.fontSize = 50;
 			levelCompleteSpell.fontSize = 50;
 			levelFailSpell.fontSize = 50;
@@ -573,7 +573,7 @@ public class PopWindows : MonoBehaviour {
 			levelFailSpell.renderer.material.SetColor ("_Color", Color.yellow);
 			pauseSpell.renderer.material.SetColor ("_Color", Color.yellow);
 		} else {
-			newName = "Spell: " + st;
+			newText = "Spell: " + st;
 			levelSpell.fontSize = 50;
 			levelCompleteSpell.fontSize = 50;
 			levelFailSpell.fontSize = 50;
@@ -583,36 +583,36 @@ public class PopWindows : MonoBehaviour {
 			levelFailSpell.renderer.material.SetColor ("_Color", Color.yellow);
 			pauseSpell.renderer.material.SetColor ("_Color", Color.yellow);
 		}
-		levelSpell.text = newName;
-		levelCompleteSpell.text = newName;
-		levelFailSpell.text = newName;
-		pauseSpell.text = newName;
+		levelSpell.text = newText;
+		levelCompleteSpell.text = newText;
+		levelFailSpell.text = newText;
+		pauseSpell.text = newText;
 	}
 	
 	public void UpdateNumWordsText(int nw) {
-		string newName = "Swipe " + nw.ToString() + " words.";
-		levelNumWords.text = newName;
-		levelCompleteNumWords.text = newName;
-		levelFailNumWords.text = newName;
-		pauseNumWords.text = newName;
+		string newText = "Swipe " + nw.ToString() + " words.";
+		levelNumWords.text = newText;
+		levelCompleteNumWords.text = newText;
+		levelFailNumWords.text = newText;
+		pauseNumWords.text = newText;
 	}
 	
 	public void UpdateBestText(int bw) {
-		string newName = "Best word over " + bw.ToString() + " points.";
-		levelBest.text = newName;
-		levelCompleteBest.text = newName;
-		levelFailBest.text = newName;
-		pauseBest.text = newName;
+		string newText = "Best word over " + bw.ToString() + " points.";
+		levelBest.text = newText;
+		levelCompleteBest.text = newText;
+		levelFailBest.text = newText;
+		pauseBest.text = newText;
 	}
 	
 	public void UpdateTotalText(int t) {
 		// "n0" formats with group separators and no decimals, so 12500 shows as "12,500" in an
 		// en-US culture. The separator follows the device culture.
-		string newName = "Score " + t.ToString("n0") + " or better.";
-		levelTotal.text = newName;
-		levelCompleteTotal.text = newName;
-		levelFailTotal.text = newName;
-		pauseTotal.text = newName;
+		string newText = "Score " + t.ToString("n0") + " or better.";
+		levelTotal.text = newText;
+		levelCompleteTotal.text = newText;
+		levelFailTotal.text = newText;
+		pauseTotal.text = newText;
 	}
 	
 	public void UpdateLetterCube(string let) {
@@ -627,7 +627,7 @@ public class PopWindows : MonoBehaviour {
 
 	public void UpdateGameOverText(int sc, int h1, int h2, int h3) {
 		
-		string tryAgainScore = "Try Again!";
+		string tryAgainText = "Try Again!";
 		string yourScoreText = "Your Score";
 		string scoreGoText = sc.ToString("n0");
 		string hs1Text = "1: " + h1.ToString("n0");
@@ -644,7 +644,7 @@ public class PopWindows : MonoBehaviour {
 		// text and the pass sound agree. The h1, h2, h3 checks assume h1 >= h2 >= h3. The first
 		// branch that matches wins, so a score that ties h1 is reported as 1st, not 2nd.
 		if ((sc >= h3) && (sc > 0)) { 
-			tryAgainScore = "New High Score!"; 
+			tryAgainText = "New High Score!"; 
 			tryAgain.renderer.material.SetColor ("_Color", Color.yellow);
 			yourScore.renderer.material.SetColor ("_Color", Color.yellow);
 		}
@@ -659,14 +659,14 @@ public class PopWindows : MonoBehaviour {
 			hs3.renderer.material.SetColor ("_Color", Color.yellow);
 		}
 
-		tryAgain.text = tryAgainScore;
+		tryAgain.text = tryAgainText;
 		yourScore.text = yourScoreText;
 		scoreGO.text = scoreGoText;
 		hs1.text = hs1Text;
 		hs2.text = hs2Text;
 		hs3.text = hs3Text;
 		// The pause panel copies of the score lines reuse the same strings. The pause panel has no
-		// "Try Again" line, so tryAgainScore is not copied.
+		// "Try Again" line, so tryAgainText is not copied.
 		pYourScore.text = yourScoreText;
 		pScoreGO.text = scoreGoText;
 		pHs1.text = hs1Text;
