@@ -111,18 +111,18 @@ public class MainMenu : MonoBehaviour {
 	/// the Show methods re-enable only the pieces they name.
 	/// </summary>
 	public void HideAllInstructionPopups(){
-		Renderer[] renderComponentsI1;
-		renderComponentsI1 = popUps.GetComponentsInChildren<Renderer>();
+		Renderer[] renderComponents;
+		renderComponents = popUps.GetComponentsInChildren<Renderer>();
 		Renderer re;
-		for (int r=0; r<renderComponentsI1.Length; r++){
-			re = renderComponentsI1[r];
+		for (int r=0; r<renderComponents.Length; r++){
+			re = renderComponents[r];
 			re.enabled = false;
 		}
-		Collider[] colliderComponentsI1;
-		colliderComponentsI1 = popUps.GetComponentsInChildren<Collider>();
+		Collider[] colliderComponents;
+		colliderComponents = popUps.GetComponentsInChildren<Collider>();
 		Collider col;
-		for (int c=0; c<colliderComponentsI1.Length; c++){
-			col = colliderComponentsI1[c];
+		for (int c=0; c<colliderComponents.Length; c++){
+			col = colliderComponents[c];
 			col.enabled = false;
 		}
 		
