@@ -9,7 +9,7 @@ public class LoadingArcade : MonoBehaviour
 	{
 		// Sets the arcade mode flag before scene 3 loads.
 		PlayerPrefs.SetString("Arcade", "yes");
-		CheckForFirst();
+		CheckNumPlays();
 		Application.LoadLevel(3);
 		ShowBannerAd();
 	}
@@ -32,7 +32,7 @@ public class LoadingArcade : MonoBehaviour
 		}
 	}
 	
-		public void CheckForFirst()
+		public void CheckNumPlays()
 	{
 		int numPlays = 0;
 		// Arcade plays are counted under their own key; a missing key reads as 0, so the first
