@@ -74,8 +74,7 @@ public class ChallengeTests : GameTest {
 		Assert.Equal(9, Candy().score);
 		Assert.Equal(1, Candy().numWords);
 		Assert.Equal("xyz", Text("T21") + Text("T22") + Text("T23"));
-		string heard = Heard();
-		Assert.Contains("sound: pieceSnd\nsound: pieceSnd\nsound: pieceSnd\nsound: popSnd\nsound: fallSnd", heard.Replace("\r", ""));
+		Assert.Contains("sound: pieceSnd\nsound: pieceSnd\nsound: pieceSnd\nsound: popSnd\nsound: fallSnd", Heard().Replace("\r", ""));
 	}
 
 	[Fact]
