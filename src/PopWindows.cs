@@ -270,17 +270,17 @@ public class PopWindows : MonoBehaviour {
 	public void ShowStartLevelPopup() {
 		GameObject.Find("Candy").GetComponent<Candy>().PauseGame();
 		HideAllOtherPopups();
-		Renderer[] aSP = startLevelPop.GetComponentsInChildren<Renderer>();
-		foreach (Renderer a in aSP) { a.enabled = true; }
-		Collider[] cSYB = startLevelPlayButton.GetComponentsInChildren<Collider>();
-		foreach (Collider c in cSYB) { c.enabled = true; }
+		Renderer[] aSL = startLevelPop.GetComponentsInChildren<Renderer>();
+		foreach (Renderer a in aSL) { a.enabled = true; }
+		Collider[] cSLPB = startLevelPlayButton.GetComponentsInChildren<Collider>();
+		foreach (Collider c in cSLPB) { c.enabled = true; }
 	}
 	
 	public void HideStartLevelPopup() {
-		Renderer[] aSP = startLevelPop.GetComponentsInChildren<Renderer>();
-		foreach (Renderer c in aSP) { c.enabled = false; }
-		Collider[] cSYB = startLevelPlayButton.GetComponentsInChildren<Collider>();
-		foreach (Collider d in cSYB) { d.enabled = false; }
+		Renderer[] aSL = startLevelPop.GetComponentsInChildren<Renderer>();
+		foreach (Renderer c in aSL) { c.enabled = false; }
+		Collider[] cSLPB = startLevelPlayButton.GetComponentsInChildren<Collider>();
+		foreach (Collider d in cSLPB) { d.enabled = false; }
 	}
 	
 	/// <summary>
@@ -290,12 +290,12 @@ public class PopWindows : MonoBehaviour {
 	public void ShowLevelCompletePopup() {
 		GameObject.Find("Candy").GetComponent<Candy>().PauseGame();
 		HideAllOtherPopups();
-		Renderer[] aSP = levelCompletePop.GetComponentsInChildren<Renderer>();
-		foreach (Renderer c in aSP) { c.enabled = true; }
-		Collider[] cSYB = levelCompletPlayButton.GetComponentsInChildren<Collider>();
-		foreach (Collider d in cSYB) { d.enabled = true; }
-		Collider[] cSNB = levelCompletHomeButton.GetComponentsInChildren<Collider>();
-		foreach (Collider e in cSNB) { e.enabled = true; }
+		Renderer[] aLC = levelCompletePop.GetComponentsInChildren<Renderer>();
+		foreach (Renderer c in aLC) { c.enabled = true; }
+		Collider[] cLCPB = levelCompletPlayButton.GetComponentsInChildren<Collider>();
+		foreach (Collider d in cLCPB) { d.enabled = true; }
+		Collider[] cLCHB = levelCompletHomeButton.GetComponentsInChildren<Collider>();
+		foreach (Collider e in cLCHB) { e.enabled = true; }
 		Collider[] fBB = fbButton.GetComponentsInChildren<Collider>();
 		foreach (Collider f in fBB) { f.enabled = true; }
 	}
@@ -306,12 +306,12 @@ public class PopWindows : MonoBehaviour {
 	/// </summary>
 	public void HideLevelCompletePopup() {
 		GameObject.Find("Candy").GetComponent<Candy>().PauseGame();
-		Renderer[] aSP = levelCompletePop.GetComponentsInChildren<Renderer>();
-		foreach (Renderer c in aSP) { c.enabled = false; }
-		Collider[] cSYB = levelCompletPlayButton.GetComponentsInChildren<Collider>();
-		foreach (Collider d in cSYB) { d.enabled = false; }
-		Collider[] cSNB = levelCompletHomeButton.GetComponentsInChildren<Collider>();
-		foreach (Collider e in cSNB) { e.enabled = false; }
+		Renderer[] aLC = levelCompletePop.GetComponentsInChildren<Renderer>();
+		foreach (Renderer c in aLC) { c.enabled = false; }
+		Collider[] cLCPB = levelCompletPlayButton.GetComponentsInChildren<Collider>();
+		foreach (Collider d in cLCPB) { d.enabled = false; }
+		Collider[] cLCHB = levelCompletHomeButton.GetComponentsInChildren<Collider>();
+		foreach (Collider e in cLCHB) { e.enabled = false; }
 		Collider[] fBB = fbButton.GetComponentsInChildren<Collider>();
 		foreach (Collider f in fBB) { f.enabled = false; }
 	}
@@ -323,12 +323,12 @@ public class PopWindows : MonoBehaviour {
 		GameObject.Find("Sounds").GetComponent<Sounds>().PlayFailLevel();
 		GameObject.Find("Candy").GetComponent<Candy>().PauseGame();
 		HideAllOtherPopups();
-		Renderer[] aSP = levelFailPop.GetComponentsInChildren<Renderer>();
-		foreach (Renderer c in aSP) { c.enabled = true; }
-		Collider[] cSYB = levelFailPlayButton.GetComponentsInChildren<Collider>();
-		foreach (Collider d in cSYB) { d.enabled = true; }
-		Collider[] cSNB = levelFailHomeButton.GetComponentsInChildren<Collider>();
-		foreach (Collider e in cSNB) { e.enabled = true; }
+		Renderer[] aLF = levelFailPop.GetComponentsInChildren<Renderer>();
+		foreach (Renderer c in aLF) { c.enabled = true; }
+		Collider[] cLFPB = levelFailPlayButton.GetComponentsInChildren<Collider>();
+		foreach (Collider d in cLFPB) { d.enabled = true; }
+		Collider[] cLFHB = levelFailHomeButton.GetComponentsInChildren<Collider>();
+		foreach (Collider e in cLFHB) { e.enabled = true; }
 		Collider[] bBB = buyLevelButton.GetComponentsInChildren<Collider>();
 		foreach (Collider f in bBB) { f.enabled = true; }
 		// The buy button's collider is switched on just above and then switched off again here.
@@ -345,28 +345,28 @@ public class PopWindows : MonoBehaviour {
 	public void HideLevelFailPopup() {
 		GameObject.Find("Candy").GetComponent<Candy>().PauseGame();
 		HideAllOtherPopups();
-		Renderer[] aSP = levelFailPop.GetComponentsInChildren<Renderer>();
-		foreach (Renderer c in aSP) { c.enabled = false; }
-		Collider[] cSYB = levelFailPlayButton.GetComponentsInChildren<Collider>();
-		foreach (Collider d in cSYB) { d.enabled = false; }
-		Collider[] cSNB = levelFailHomeButton.GetComponentsInChildren<Collider>();
-		foreach (Collider e in cSNB) { e.enabled = false; }
+		Renderer[] aLF = levelFailPop.GetComponentsInChildren<Renderer>();
+		foreach (Renderer c in aLF) { c.enabled = false; }
+		Collider[] cLFPB = levelFailPlayButton.GetComponentsInChildren<Collider>();
+		foreach (Collider d in cLFPB) { d.enabled = false; }
+		Collider[] cLFHB = levelFailHomeButton.GetComponentsInChildren<Collider>();
+		foreach (Collider e in cLFHB) { e.enabled = false; }
 		Collider[] lCollider = buyLevelButton.GetComponentsInChildren<Collider>();
 		foreach (Collider p in lCollider) { p.enabled = false; }
 	}
 
 	public void ShowBeatGamePopup() {
-		Renderer[] aSP = beatGamePop.GetComponentsInChildren<Renderer>();
-		foreach (Renderer c in aSP) { c.enabled = true; }
-		Collider[] cSNB = beatHomeButton.GetComponentsInChildren<Collider>();
-		foreach (Collider e in cSNB) { e.enabled = true; }
+		Renderer[] aBG = beatGamePop.GetComponentsInChildren<Renderer>();
+		foreach (Renderer c in aBG) { c.enabled = true; }
+		Collider[] cBHB = beatHomeButton.GetComponentsInChildren<Collider>();
+		foreach (Collider e in cBHB) { e.enabled = true; }
 	}
 	
 	public void HideBeatGamePopup() {
-		Renderer[] aSP = beatGamePop.GetComponentsInChildren<Renderer>();
-		foreach (Renderer c in aSP) { c.enabled = false; }
-		Collider[] cSNB = beatHomeButton.GetComponentsInChildren<Collider>();
-		foreach (Collider e in cSNB) { e.enabled = false; }
+		Renderer[] aBG = beatGamePop.GetComponentsInChildren<Renderer>();
+		foreach (Renderer c in aBG) { c.enabled = false; }
+		Collider[] cBHB = beatHomeButton.GetComponentsInChildren<Collider>();
+		foreach (Collider e in cBHB) { e.enabled = false; }
 	}
 	
 
@@ -382,54 +382,54 @@ public class PopWindows : MonoBehaviour {
 		HideInstructionsPopup3();
 		HideInstructionsPopup4();
 		GameObject.Find("Sounds").GetComponent<Sounds>().PlayPopUp();
-		Renderer[] aSP = instructionsPop1.GetComponentsInChildren<Renderer>();
-		foreach (Renderer c in aSP) { c.enabled = true; }
-		Collider[] cSYB = instButton1.GetComponentsInChildren<Collider>();
-		foreach (Collider d in cSYB) { d.enabled = true; }
+		Renderer[] aIP = instructionsPop1.GetComponentsInChildren<Renderer>();
+		foreach (Renderer c in aIP) { c.enabled = true; }
+		Collider[] cIB = instButton1.GetComponentsInChildren<Collider>();
+		foreach (Collider d in cIB) { d.enabled = true; }
 	}
 	public void ShowInstructionsPopup2() {
-		Renderer[] aSP = instructionsPop2.GetComponentsInChildren<Renderer>();
-		foreach (Renderer c in aSP) { c.enabled = true; }
-		Collider[] cSYB = instButton2.GetComponentsInChildren<Collider>();
-		foreach (Collider d in cSYB) { d.enabled = true; }
+		Renderer[] aIP = instructionsPop2.GetComponentsInChildren<Renderer>();
+		foreach (Renderer c in aIP) { c.enabled = true; }
+		Collider[] cIB = instButton2.GetComponentsInChildren<Collider>();
+		foreach (Collider d in cIB) { d.enabled = true; }
 	}
 	
 	public void ShowInstructionsPopup3() {
-		Renderer[] aSP = instructionsPop3.GetComponentsInChildren<Renderer>();
-		foreach (Renderer c in aSP) { c.enabled = true; }
-		Collider[] cSYB = instButton3.GetComponentsInChildren<Collider>();
-		foreach (Collider d in cSYB) { d.enabled = true; }
+		Renderer[] aIP = instructionsPop3.GetComponentsInChildren<Renderer>();
+		foreach (Renderer c in aIP) { c.enabled = true; }
+		Collider[] cIB = instButton3.GetComponentsInChildren<Collider>();
+		foreach (Collider d in cIB) { d.enabled = true; }
 	}
 	public void ShowInstructionsPopup4() {
-		Renderer[] aSP = instructionsPop4.GetComponentsInChildren<Renderer>();
-		foreach (Renderer c in aSP) { c.enabled = true; }
-		Collider[] cSYB = instButton4.GetComponentsInChildren<Collider>();
-		foreach (Collider d in cSYB) { d.enabled = true; }
+		Renderer[] aIP = instructionsPop4.GetComponentsInChildren<Renderer>();
+		foreach (Renderer c in aIP) { c.enabled = true; }
+		Collider[] cIB = instButton4.GetComponentsInChildren<Collider>();
+		foreach (Collider d in cIB) { d.enabled = true; }
 	}
 	
 	public void HideInstructionsPopup1() {
-		Renderer[] aSP = instructionsPop1.GetComponentsInChildren<Renderer>();
-		foreach (Renderer c in aSP) { c.enabled = false; }
-		Collider[] cSYB = instButton1.GetComponentsInChildren<Collider>();
-		foreach (Collider d in cSYB) { d.enabled = false; }
+		Renderer[] aIP = instructionsPop1.GetComponentsInChildren<Renderer>();
+		foreach (Renderer c in aIP) { c.enabled = false; }
+		Collider[] cIB = instButton1.GetComponentsInChildren<Collider>();
+		foreach (Collider d in cIB) { d.enabled = false; }
 	}
 	public void HideInstructionsPopup2() {
-		Renderer[] aSP = instructionsPop2.GetComponentsInChildren<Renderer>();
-		foreach (Renderer c in aSP) { c.enabled = false; }
-		Collider[] cSYB = instButton2.GetComponentsInChildren<Collider>();
-		foreach (Collider d in cSYB) { d.enabled = false; }
+		Renderer[] aIP = instructionsPop2.GetComponentsInChildren<Renderer>();
+		foreach (Renderer c in aIP) { c.enabled = false; }
+		Collider[] cIB = instButton2.GetComponentsInChildren<Collider>();
+		foreach (Collider d in cIB) { d.enabled = false; }
 	}
 	public void HideInstructionsPopup3() {
-		Renderer[] aSP = instructionsPop3.GetComponentsInChildren<Renderer>();
-		foreach (Renderer c in aSP) { c.enabled = false; }
-		Collider[] cSYB = instButton3.GetComponentsInChildren<Collider>();
-		foreach (Collider d in cSYB) { d.enabled = false; }
+		Renderer[] aIP = instructionsPop3.GetComponentsInChildren<Renderer>();
+		foreach (Renderer c in aIP) { c.enabled = false; }
+		Collider[] cIB = instButton3.GetComponentsInChildren<Collider>();
+		foreach (Collider d in cIB) { d.enabled = false; }
 	}
 	public void HideInstructionsPopup4() {
-		Renderer[] aSP = instructionsPop4.GetComponentsInChildren<Renderer>();
-		foreach (Renderer c in aSP) { c.enabled = false; }
-		Collider[] cSYB = instButton4.GetComponentsInChildren<Collider>();
-		foreach (Collider d in cSYB) { d.enabled = false; }
+		Renderer[] aIP = instructionsPop4.GetComponentsInChildren<Renderer>();
+		foreach (Renderer c in aIP) { c.enabled = false; }
+		Collider[] cIB = instButton4.GetComponentsInChildren<Collider>();
+		foreach (Collider d in cIB) { d.enabled = false; }
 	}
 
 
@@ -438,23 +438,23 @@ public class PopWindows : MonoBehaviour {
 		GameObject.Find("Candy").GetComponent<Candy>().PauseGame();
 		HideAllOtherPopups();
 		GameObject.Find("Sounds").GetComponent<Sounds>().PlayPopUp();
-		Renderer[] aSP = instructionsTWOPop1.GetComponentsInChildren<Renderer>();
-		foreach (Renderer c in aSP) { c.enabled = true; }
-		Collider[] cSYB = instTWOButton1.GetComponentsInChildren<Collider>();
-		foreach (Collider d in cSYB) { d.enabled = true; }
+		Renderer[] aIP = instructionsTWOPop1.GetComponentsInChildren<Renderer>();
+		foreach (Renderer c in aIP) { c.enabled = true; }
+		Collider[] cIB = instTWOButton1.GetComponentsInChildren<Collider>();
+		foreach (Collider d in cIB) { d.enabled = true; }
 	}
 	public void ShowInstructionsTWOPopup2() {
-		Renderer[] aSP = instructionsTWOPop2.GetComponentsInChildren<Renderer>();
-		foreach (Renderer c in aSP) { c.enabled = true; }
-		Collider[] cSYB = instTWOButton2.GetComponentsInChildren<Collider>();
-		foreach (Collider d in cSYB) { d.enabled = true; }
+		Renderer[] aIP = instructionsTWOPop2.GetComponentsInChildren<Renderer>();
+		foreach (Renderer c in aIP) { c.enabled = true; }
+		Collider[] cIB = instTWOButton2.GetComponentsInChildren<Collider>();
+		foreach (Collider d in cIB) { d.enabled = true; }
 	}
 	
 	public void ShowInstructionsTWOPopup3() {
-		Renderer[] aSP = instructionsTWOPop3.GetComponentsInChildren<Renderer>();
-		foreach (Renderer c in aSP) { c.enabled = true; }
-		Collider[] cSYB = instTWOButton3.GetComponentsInChildren<Collider>();
-		foreach (Collider d in cSYB) { d.enabled = true; }
+		Renderer[] aIP = instructionsTWOPop3.GetComponentsInChildren<Renderer>();
+		foreach (Renderer c in aIP) { c.enabled = true; }
+		Collider[] cIB = instTWOButton3.GetComponentsInChildren<Collider>();
+		foreach (Collider d in cIB) { d.enabled = true; }
 	}
 	
 	/// <summary>
@@ -463,22 +463,22 @@ public class PopWindows : MonoBehaviour {
 	/// </summary>
 	public void HideInstructionsTWOPopup1() {
 		HideAllOtherPopups();
-		Renderer[] aSP = instructionsTWOPop1.GetComponentsInChildren<Renderer>();
-		foreach (Renderer c in aSP) { c.enabled = false; }
-		Collider[] cSYB = instTWOButton1.GetComponentsInChildren<Collider>();
-		foreach (Collider d in cSYB) { d.enabled = false; }
+		Renderer[] aIP = instructionsTWOPop1.GetComponentsInChildren<Renderer>();
+		foreach (Renderer c in aIP) { c.enabled = false; }
+		Collider[] cIB = instTWOButton1.GetComponentsInChildren<Collider>();
+		foreach (Collider d in cIB) { d.enabled = false; }
 	}
 	public void HideInstructionsTWOPopup2() {
-		Renderer[] aSP = instructionsTWOPop2.GetComponentsInChildren<Renderer>();
-		foreach (Renderer c in aSP) { c.enabled = false; }
-		Collider[] cSYB = instTWOButton2.GetComponentsInChildren<Collider>();
-		foreach (Collider d in cSYB) { d.enabled = false; }
+		Renderer[] aIP = instructionsTWOPop2.GetComponentsInChildren<Renderer>();
+		foreach (Renderer c in aIP) { c.enabled = false; }
+		Collider[] cIB = instTWOButton2.GetComponentsInChildren<Collider>();
+		foreach (Collider d in cIB) { d.enabled = false; }
 	}
 	public void HideInstructionsTWOPopup3() {
-		Renderer[] aSP = instructionsTWOPop3.GetComponentsInChildren<Renderer>();
-		foreach (Renderer c in aSP) { c.enabled = false; }
-		Collider[] cSYB = instTWOButton3.GetComponentsInChildren<Collider>();
-		foreach (Collider d in cSYB) { d.enabled = false; }
+		Renderer[] aIP = instructionsTWOPop3.GetComponentsInChildren<Renderer>();
+		foreach (Renderer c in aIP) { c.enabled = false; }
+		Collider[] cIB = instTWOButton3.GetComponentsInChildren<Collider>();
+		foreach (Collider d in cIB) { d.enabled = false; }
 	}
 
 
@@ -487,38 +487,38 @@ public class PopWindows : MonoBehaviour {
 		GameObject.Find("Candy").GetComponent<Candy>().PauseGame();
 		HideAllOtherPopups();
 		GameObject.Find("Sounds").GetComponent<Sounds>().PlayPopUp();
-		Renderer[] aSP = instructionsTHREEPop1.GetComponentsInChildren<Renderer>();
-		foreach (Renderer c in aSP) { c.enabled = true; }
-		Collider[] cSYB = instTHREEButton1.GetComponentsInChildren<Collider>();
-		foreach (Collider d in cSYB) { d.enabled = true; }
+		Renderer[] aIP = instructionsTHREEPop1.GetComponentsInChildren<Renderer>();
+		foreach (Renderer c in aIP) { c.enabled = true; }
+		Collider[] cIB = instTHREEButton1.GetComponentsInChildren<Collider>();
+		foreach (Collider d in cIB) { d.enabled = true; }
 	}
 
 	public void HideInstructionsTHREEPopup1() {
 		GameObject.Find("Candy").GetComponent<Candy>().PauseGame();
 		HideAllOtherPopups();
-		Renderer[] aSP = instructionsTHREEPop1.GetComponentsInChildren<Renderer>();
-		foreach (Renderer c in aSP) { c.enabled = false; }
-		Collider[] cSYB = instTHREEButton1.GetComponentsInChildren<Collider>();
-		foreach (Collider d in cSYB) { d.enabled = false; }
+		Renderer[] aIP = instructionsTHREEPop1.GetComponentsInChildren<Renderer>();
+		foreach (Renderer c in aIP) { c.enabled = false; }
+		Collider[] cIB = instTHREEButton1.GetComponentsInChildren<Collider>();
+		foreach (Collider d in cIB) { d.enabled = false; }
 	}
 	
 	public void ShowInstructionsLEV9Popup() {
 		GameObject.Find("Candy").GetComponent<Candy>().PauseGame();
 		HideAllOtherPopups();
 		GameObject.Find("Sounds").GetComponent<Sounds>().PlayPopUp();
-		Renderer[] aSP = instructionsLEV9Pop.GetComponentsInChildren<Renderer>();
-		foreach (Renderer c in aSP) { c.enabled = true; }
-		Collider[] cSYB = instLEV9Button.GetComponentsInChildren<Collider>();
-		foreach (Collider d in cSYB) { d.enabled = true; }
+		Renderer[] aIP = instructionsLEV9Pop.GetComponentsInChildren<Renderer>();
+		foreach (Renderer c in aIP) { c.enabled = true; }
+		Collider[] cIB = instLEV9Button.GetComponentsInChildren<Collider>();
+		foreach (Collider d in cIB) { d.enabled = true; }
 	}
 	
 	public void HideInstructionsLEV9Popup() {
 		GameObject.Find("Candy").GetComponent<Candy>().PauseGame();
 		HideAllOtherPopups();
-		Renderer[] aSP = instructionsLEV9Pop.GetComponentsInChildren<Renderer>();
-		foreach (Renderer c in aSP) { c.enabled = false; }
-		Collider[] cSYB = instLEV9Button.GetComponentsInChildren<Collider>();
-		foreach (Collider d in cSYB) { d.enabled = false; }
+		Renderer[] aIP = instructionsLEV9Pop.GetComponentsInChildren<Renderer>();
+		foreach (Renderer c in aIP) { c.enabled = false; }
+		Collider[] cIB = instLEV9Button.GetComponentsInChildren<Collider>();
+		foreach (Collider d in cIB) { d.enabled = false; }
 	}
 
 
