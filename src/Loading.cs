@@ -46,9 +46,8 @@ public class Loading : MonoBehaviour
 	
 	public void CheckNumPlays()
 	{
-		int numPlays = 0;
 		// GetInt returns 0 when the key is missing, so the first play stores 1.
-		numPlays = PlayerPrefs.GetInt("NumSavePlays");
+		int numPlays = PlayerPrefs.GetInt("NumSavePlays");
 		numPlays ++;
 		PlayerPrefs.SetInt("NumSavePlays", numPlays);
 	}

@@ -34,10 +34,9 @@ public class LoadingArcade : MonoBehaviour
 	
 		public void CheckNumPlays()
 	{
-		int numPlays = 0;
 		// Arcade plays are counted under their own key; a missing key reads as 0, so the first
 		// play stores 1.
-		numPlays = PlayerPrefs.GetInt("NumArcPlays");
+		int numPlays = PlayerPrefs.GetInt("NumArcPlays");
 		numPlays ++;
 		PlayerPrefs.SetInt("NumArcPlays", numPlays);
 			
