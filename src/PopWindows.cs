@@ -107,36 +107,36 @@ public class PopWindows : MonoBehaviour {
 
 		// Each text is found by its exact scene name. If any named object is missing, Find returns
 		// null and Start throws at that line, leaving the later fields unset.
-		levelName = GameObject.Find("LevelNameText").GetComponent("TextMesh") as TextMesh;
-		levelDesc = GameObject.Find("LevelDescriptionText").GetComponent("TextMesh") as TextMesh;
-		levelSpell = GameObject.Find("SpellPopText").GetComponent("TextMesh") as TextMesh;
-		levelNumWords = GameObject.Find("NumWordsPopText").GetComponent("TextMesh") as TextMesh;
-		levelBest = GameObject.Find("BestScorePopText").GetComponent("TextMesh") as TextMesh;
-		levelTotal = GameObject.Find("TotScorePopText").GetComponent("TextMesh") as TextMesh;
-		levelMaxTime = GameObject.Find("LevelMaxTimeText").GetComponent("TextMesh") as TextMesh;
-		levelCompleteSpell = GameObject.Find("SpellPopTextComp").GetComponent("TextMesh") as TextMesh;
-		levelCompleteNumWords = GameObject.Find("NumWordsPopTextComp").GetComponent("TextMesh") as TextMesh;
-		levelCompleteBest = GameObject.Find("BestScorePopTextComp").GetComponent("TextMesh") as TextMesh;
-		levelCompleteTotal = GameObject.Find("TotScorePopTextComp").GetComponent("TextMesh") as TextMesh;
-		levelFailSpell = GameObject.Find("SpellPopTextFail").GetComponent("TextMesh") as TextMesh;
-		levelFailNumWords = GameObject.Find("NumWordsPopTextFail").GetComponent("TextMesh") as TextMesh;
-		levelFailBest = GameObject.Find("BestScorePopTextFail").GetComponent("TextMesh") as TextMesh;
-		levelFailTotal = GameObject.Find("TotScorePopTextFail").GetComponent("TextMesh") as TextMesh;
-		pauseSpell = GameObject.Find("SpellPopTextPause").GetComponent("TextMesh") as TextMesh;
-		pauseNumWords = GameObject.Find("NumWordsPopTextPause").GetComponent("TextMesh") as TextMesh;
-		pauseBest = GameObject.Find("BestScorePopTextPause").GetComponent("TextMesh") as TextMesh;
-		pauseTotal = GameObject.Find("TotScorePopTextPause").GetComponent("TextMesh") as TextMesh;
-		tryAgain = GameObject.Find("TryAgainTextGO").GetComponent("TextMesh") as TextMesh;
-		yourScore = GameObject.Find("YourScoreTextGO").GetComponent("TextMesh") as TextMesh;
-		scoreGO = GameObject.Find("ScoreTextGO").GetComponent("TextMesh") as TextMesh;
-		hs1 = GameObject.Find("HighScore1TextGO").GetComponent("TextMesh") as TextMesh;
-		hs2 = GameObject.Find("HighScore2TextGO").GetComponent("TextMesh") as TextMesh;
-		hs3 = GameObject.Find("HighScore3TextGO").GetComponent("TextMesh") as TextMesh;
-		pYourScore = GameObject.Find("YourScoreTextP").GetComponent("TextMesh") as TextMesh;
-		pScoreGO = GameObject.Find("ScoreTextP").GetComponent("TextMesh") as TextMesh;
-		pHs1 = GameObject.Find("HighScore1TextP").GetComponent("TextMesh") as TextMesh;
-		pHs2 = GameObject.Find("HighScore2TextP").GetComponent("TextMesh") as TextMesh;
-		pHs3 = GameObject.Find("HighScore3TextP").GetComponent("TextMesh") as TextMesh;
+		levelName = GameObject.Find("LevelNameText").GetComponent<TextMesh>();
+		levelDesc = GameObject.Find("LevelDescriptionText").GetComponent<TextMesh>();
+		levelSpell = GameObject.Find("SpellPopText").GetComponent<TextMesh>();
+		levelNumWords = GameObject.Find("NumWordsPopText").GetComponent<TextMesh>();
+		levelBest = GameObject.Find("BestScorePopText").GetComponent<TextMesh>();
+		levelTotal = GameObject.Find("TotScorePopText").GetComponent<TextMesh>();
+		levelMaxTime = GameObject.Find("LevelMaxTimeText").GetComponent<TextMesh>();
+		levelCompleteSpell = GameObject.Find("SpellPopTextComp").GetComponent<TextMesh>();
+		levelCompleteNumWords = GameObject.Find("NumWordsPopTextComp").GetComponent<TextMesh>();
+		levelCompleteBest = GameObject.Find("BestScorePopTextComp").GetComponent<TextMesh>();
+		levelCompleteTotal = GameObject.Find("TotScorePopTextComp").GetComponent<TextMesh>();
+		levelFailSpell = GameObject.Find("SpellPopTextFail").GetComponent<TextMesh>();
+		levelFailNumWords = GameObject.Find("NumWordsPopTextFail").GetComponent<TextMesh>();
+		levelFailBest = GameObject.Find("BestScorePopTextFail").GetComponent<TextMesh>();
+		levelFailTotal = GameObject.Find("TotScorePopTextFail").GetComponent<TextMesh>();
+		pauseSpell = GameObject.Find("SpellPopTextPause").GetComponent<TextMesh>();
+		pauseNumWords = GameObject.Find("NumWordsPopTextPause").GetComponent<TextMesh>();
+		pauseBest = GameObject.Find("BestScorePopTextPause").GetComponent<TextMesh>();
+		pauseTotal = GameObject.Find("TotScorePopTextPause").GetComponent<TextMesh>();
+		tryAgain = GameObject.Find("TryAgainTextGO").GetComponent<TextMesh>();
+		yourScore = GameObject.Find("YourScoreTextGO").GetComponent<TextMesh>();
+		scoreGO = GameObject.Find("ScoreTextGO").GetComponent<TextMesh>();
+		hs1 = GameObject.Find("HighScore1TextGO").GetComponent<TextMesh>();
+		hs2 = GameObject.Find("HighScore2TextGO").GetComponent<TextMesh>();
+		hs3 = GameObject.Find("HighScore3TextGO").GetComponent<TextMesh>();
+		pYourScore = GameObject.Find("YourScoreTextP").GetComponent<TextMesh>();
+		pScoreGO = GameObject.Find("ScoreTextP").GetComponent<TextMesh>();
+		pHs1 = GameObject.Find("HighScore1TextP").GetComponent<TextMesh>();
+		pHs2 = GameObject.Find("HighScore2TextP").GetComponent<TextMesh>();
+		pHs3 = GameObject.Find("HighScore3TextP").GetComponent<TextMesh>();
 	}
 
 	// Update is called once per frame

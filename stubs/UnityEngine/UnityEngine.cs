@@ -59,10 +59,6 @@ namespace UnityEngine {
 			return components.OfType<T>().FirstOrDefault();
 		}
 
-		public Component GetComponent(string type) {
-			return components.Find(c => c.GetType().Name == type);
-		}
-
 		public T[] GetComponents<T>() where T : Component {
 			return components.OfType<T>().ToArray();
 		}
@@ -88,10 +84,6 @@ namespace UnityEngine {
 
 		public T GetComponent<T>() where T : Component {
 			return gameObject.GetComponent<T>();
-		}
-
-		public Component GetComponent(string type) {
-			return gameObject.GetComponent(type);
 		}
 
 		public T[] GetComponentsInChildren<T>() where T : Component {
