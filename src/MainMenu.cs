@@ -98,10 +98,8 @@ public class MainMenu : MonoBehaviour {
 		
 		if(champion == "Yes"){
 			Renderer[] renderComponents = ChampDiamond.GetComponentsInChildren<Renderer>();
-			Renderer rend;
 			for (int r=0; r<renderComponents.Length; r++){
-				rend = renderComponents[r];
-				rend.enabled = true;
+				renderComponents[r].enabled = true;
 			}
 		}
 	}
@@ -113,17 +111,13 @@ public class MainMenu : MonoBehaviour {
 	public void HideAllInstructionPopups(){
 		Renderer[] renderComponents;
 		renderComponents = popUps.GetComponentsInChildren<Renderer>();
-		Renderer re;
 		for (int r=0; r<renderComponents.Length; r++){
-			re = renderComponents[r];
-			re.enabled = false;
+			renderComponents[r].enabled = false;
 		}
 		Collider[] colliderComponents;
 		colliderComponents = popUps.GetComponentsInChildren<Collider>();
-		Collider col;
 		for (int c=0; c<colliderComponents.Length; c++){
-			col = colliderComponents[c];
-			col.enabled = false;
+			colliderComponents[c].enabled = false;
 		}
 		
 		
@@ -136,16 +130,12 @@ public class MainMenu : MonoBehaviour {
 	public void ShowSettings(){
 		
 		Renderer[] renderComponents = settingsButton.GetComponentsInChildren<Renderer>();
-		Renderer rend;
 		for (int r=0; r<renderComponents.Length; r++){
-			rend = renderComponents[r];
-			rend.enabled = true;
+			renderComponents[r].enabled = true;
 		}
 		Collider[] colliderComponents = settingsButton.GetComponentsInChildren<Collider>();
-		Collider col;
 		for (int c=0; c<colliderComponents.Length; c++){
-			col = colliderComponents[c];
-			col.enabled = true;
+			colliderComponents[c].enabled = true;
 		}
 		
 
@@ -154,25 +144,19 @@ public class MainMenu : MonoBehaviour {
 	public void HideSettings(){
 		
 		Renderer[] renderComponents = hiddenButtons.GetComponentsInChildren<Renderer>();
-		Renderer rend;
 		for (int r=0; r<renderComponents.Length; r++){
-			rend = renderComponents[r];
-			rend.enabled = false;
+			renderComponents[r].enabled = false;
 		}
 		Collider[] colliderComponents = hiddenButtons.GetComponentsInChildren<Collider>();
-		Collider col;
 		for (int c=0; c<colliderComponents.Length; c++){
-			col = colliderComponents[c];
-			col.enabled = false;
+			colliderComponents[c].enabled = false;
 			
 		}
 		
 		// Disables the same colliders a second time; the result equals the loop above.
 		Collider[] colliderComponents1 = hiddenButtons.GetComponentsInChildren<Collider>();
-		Collider col1;
 		for (int c=0; c<colliderComponents1.Length; c++){
-			col1 = colliderComponents1[c];
-			col1.enabled = false;
+			colliderComponents1[c].enabled = false;
 		}
 		
 		settingsOpened = false;
@@ -187,24 +171,18 @@ public class MainMenu : MonoBehaviour {
 	/// </summary>
 	public void ShowGameModePop(){
 		Renderer[] renderComponents = modePop.GetComponentsInChildren<Renderer>();
-		Renderer rend;
 		for (int r=0; r<renderComponents.Length; r++){
-			rend = renderComponents[r];
-			rend.enabled = true;
+			renderComponents[r].enabled = true;
 		}
 		
 		Collider[] colliderComponents = arcadeButton.GetComponentsInChildren<Collider>();
-		Collider col;
 		for (int c=0; c<colliderComponents.Length; c++){
-			col = colliderComponents[c];
-			col.enabled = true;
+			colliderComponents[c].enabled = true;
 		}
 		
 		Collider[] colliderComponents2 = challengeButton.GetComponentsInChildren<Collider>();
-		Collider col2;
 		for (int c=0; c<colliderComponents2.Length; c++){
-			col2 = colliderComponents2[c];
-			col2.enabled = true;
+			colliderComponents2[c].enabled = true;
 		}
 		
 		// sparks !!
@@ -217,24 +195,18 @@ public class MainMenu : MonoBehaviour {
 	
 	public void HideGameModePop(){
 		Renderer[] renderComponents = modePop.GetComponentsInChildren<Renderer>();
-		Renderer rend;
 		for (int r=0; r<renderComponents.Length; r++){
-			rend = renderComponents[r];
-			rend.enabled = false;
+			renderComponents[r].enabled = false;
 		}
 		
 		Collider[] colliderComponents = arcadeButton.GetComponentsInChildren<Collider>();
-		Collider col;
 		for (int c=0; c<colliderComponents.Length; c++){
-			col = colliderComponents[c];
-			col.enabled = false;
+			colliderComponents[c].enabled = false;
 		}
 		
 		Collider[] colliderComponents2 = challengeButton.GetComponentsInChildren<Collider>();
-		Collider col2;
 		for (int c=0; c<colliderComponents2.Length; c++){
-			col2 = colliderComponents2[c];
-			col2.enabled = false;
+			colliderComponents2[c].enabled = false;
 			
 		}
 		
@@ -251,34 +223,26 @@ public class MainMenu : MonoBehaviour {
 	/// </summary>
 	public void ShowGameStartPopup(){
 		Renderer[] renderComponents = playPopUp.GetComponentsInChildren<Renderer>();
-		Renderer rend;
 		for (int r=0; r<renderComponents.Length; r++){
-			rend = renderComponents[r];
-			rend.enabled = true;
+			renderComponents[r].enabled = true;
 		}
 		
 		Collider[] colliderComponents = playButtonLev.GetComponentsInChildren<Collider>();
-		Collider col;
 		for (int c=0; c<colliderComponents.Length; c++){
-			col = colliderComponents[c];
-			col.enabled = true;
+			colliderComponents[c].enabled = true;
 		}
 		
 	}
 	
 	public void HideGameStartPopup(){
 		Renderer[] renderComponents = playPopUp.GetComponentsInChildren<Renderer>();
-		Renderer rend;
 		for (int r=0; r<renderComponents.Length; r++){
-			rend = renderComponents[r];
-			rend.enabled = false;
+			renderComponents[r].enabled = false;
 		}
 		
 		Collider[] colliderComponents = playButtonLev.GetComponentsInChildren<Collider>();
-		Collider col;
 		for (int c=0; c<colliderComponents.Length; c++){
-			col = colliderComponents[c];
-			col.enabled = false;
+			colliderComponents[c].enabled = false;
 		}
 		
 	}
@@ -290,33 +254,25 @@ public class MainMenu : MonoBehaviour {
 	public void ShowInst1(){
 		// instructions 1 popup
 		Renderer[] renderComponentsI1 = instructionsPop1.GetComponentsInChildren<Renderer>();
-		Renderer re;
 		for (int r=0; r<renderComponentsI1.Length; r++){
-			re = renderComponentsI1[r];
-			re.enabled = true;
+			renderComponentsI1[r].enabled = true;
 		}
 		
 		Collider[] colliderComponentsI1 = instButton1.GetComponentsInChildren<Collider>();
-		Collider col;
 		for (int c=0; c<colliderComponentsI1.Length; c++){
-			col = colliderComponentsI1[c];
-			col.enabled = true;
+			colliderComponentsI1[c].enabled = true;
 		}
 	}
 	
 	public void HideInst1(){
 		Renderer[] renderComponentsI1 = instructionsPop1.GetComponentsInChildren<Renderer>();
-		Renderer re;
 		for (int r=0; r<renderComponentsI1.Length; r++){
-			re = renderComponentsI1[r];
-			re.enabled = false;
+			renderComponentsI1[r].enabled = false;
 		}
 		
 		Collider[] colliderComponentsI1 = instButton1.GetComponentsInChildren<Collider>();
-		Collider col;
 		for (int c=0; c<colliderComponentsI1.Length; c++){
-			col = colliderComponentsI1[c];
-			col.enabled = false;
+			colliderComponentsI1[c].enabled = false;
 		}
 	}
 	
@@ -324,194 +280,146 @@ public class MainMenu : MonoBehaviour {
 	// repeat...
 	public void ShowInst2(){
 		Renderer[] renderComponentsI2 = instructionsPop2.GetComponentsInChildren<Renderer>();
-		Renderer re;
 		for (int r=0; r<renderComponentsI2.Length; r++){
-			re = renderComponentsI2[r];
-			re.enabled = true;
+			renderComponentsI2[r].enabled = true;
 		}
 		
 		Collider[] colliderComponentsI2 = instButton2.GetComponentsInChildren<Collider>();
-		Collider col;
 		for (int c=0; c<colliderComponentsI2.Length; c++){
-			col = colliderComponentsI2[c];
-			col.enabled = true;
+			colliderComponentsI2[c].enabled = true;
 		}
 	}
 	
 	public void HideInst2(){
 		Renderer[] renderComponentsI2 = instructionsPop2.GetComponentsInChildren<Renderer>();
-		Renderer re;
 		for (int r=0; r<renderComponentsI2.Length; r++){
-			re = renderComponentsI2[r];
-			re.enabled = false;
+			renderComponentsI2[r].enabled = false;
 		}
 		
 		Collider[] colliderComponentsI2 = instButton2.GetComponentsInChildren<Collider>();
-		Collider col;
 		for (int c=0; c<colliderComponentsI2.Length; c++){
-			col = colliderComponentsI2[c];
-			col.enabled = false;
+			colliderComponentsI2[c].enabled = false;
 		}
 	}
 
 
 	public void ShowInst3(){
 		Renderer[] renderComponentsI3 = instructionsPop3.GetComponentsInChildren<Renderer>();
-		Renderer re;
 		for (int r=0; r<renderComponentsI3.Length; r++){
-			re = renderComponentsI3[r];
-			re.enabled = true;
+			renderComponentsI3[r].enabled = true;
 		}
 		
 		Collider[] colliderComponentsI3 = instButton3.GetComponentsInChildren<Collider>();
-		Collider col;
 		for (int c=0; c<colliderComponentsI3.Length; c++){
-			col = colliderComponentsI3[c];
-			col.enabled = true;
+			colliderComponentsI3[c].enabled = true;
 		}
 	}
 	
 	public void HideInst3(){
 		Renderer[] renderComponentsI3 = instructionsPop3.GetComponentsInChildren<Renderer>();
-		Renderer re;
 		for (int r=0; r<renderComponentsI3.Length; r++){
-			re = renderComponentsI3[r];
-			re.enabled = false;
+			renderComponentsI3[r].enabled = false;
 		}
 		
 		Collider[] colliderComponentsI3 = instButton3.GetComponentsInChildren<Collider>();
-		Collider col;
 		for (int c=0; c<colliderComponentsI3.Length; c++){
-			col = colliderComponentsI3[c];
-			col.enabled = false;
+			colliderComponentsI3[c].enabled = false;
 		}
 	}
  
 	public void ShowInst4(){
 		Renderer[] renderComponentsI4 = instructionsPop4.GetComponentsInChildren<Renderer>();
-		Renderer re;
 		for (int r=0; r<renderComponentsI4.Length; r++){
-			re = renderComponentsI4[r];
-			re.enabled = true;
+			renderComponentsI4[r].enabled = true;
 		}
 		
 		Collider[] colliderComponentsI4 = instButton4.GetComponentsInChildren<Collider>();
-		Collider col;
 		for (int c=0; c<colliderComponentsI4.Length; c++){
-			col = colliderComponentsI4[c];
-			col.enabled = true;
+			colliderComponentsI4[c].enabled = true;
 		}
 	}
 	
 	public void HideInst4(){
 		Renderer[] renderComponentsI4 = instructionsPop4.GetComponentsInChildren<Renderer>();
-		Renderer re;
 		for (int r=0; r<renderComponentsI4.Length; r++){
-			re = renderComponentsI4[r];
-			re.enabled = false;
+			renderComponentsI4[r].enabled = false;
 		}
 		
 		Collider[] colliderComponentsI4 = instButton4.GetComponentsInChildren<Collider>();
-		Collider col;
 		for (int c=0; c<colliderComponentsI4.Length; c++){
-			col = colliderComponentsI4[c];
-			col.enabled = false;
+			colliderComponentsI4[c].enabled = false;
 		}
 	}
 	
 	public void ShowInst5(){
 		Renderer[] renderComponentsI5 = instructionsPop5.GetComponentsInChildren<Renderer>();
-		Renderer re;
 		for (int r=0; r<renderComponentsI5.Length; r++){
-			re = renderComponentsI5[r];
-			re.enabled = true;
+			renderComponentsI5[r].enabled = true;
 		}
 		
 		Collider[] colliderComponentsI5 = instButton5.GetComponentsInChildren<Collider>();
-		Collider col;
 		for (int c=0; c<colliderComponentsI5.Length; c++){
-			col = colliderComponentsI5[c];
-			col.enabled = true;
+			colliderComponentsI5[c].enabled = true;
 		}
 	}
 	
 	public void HideInst5(){
 		Renderer[] renderComponentsI5 = instructionsPop5.GetComponentsInChildren<Renderer>();
-		Renderer re;
 		for (int r=0; r<renderComponentsI5.Length; r++){
-			re = renderComponentsI5[r];
-			re.enabled = false;
+			renderComponentsI5[r].enabled = false;
 		}
 		
 		Collider[] colliderComponentsI5 = instButton5.GetComponentsInChildren<Collider>();
-		Collider col;
 		for (int c=0; c<colliderComponentsI5.Length; c++){
-			col = colliderComponentsI5[c];
-			col.enabled = false;
+			colliderComponentsI5[c].enabled = false;
 		}
 	}
 	
 	public void ShowInst6(){
 		Renderer[] renderComponentsI6 = instructionsPop6.GetComponentsInChildren<Renderer>();
-		Renderer re;
 		for (int r=0; r<renderComponentsI6.Length; r++){
-			re = renderComponentsI6[r];
-			re.enabled = true;
+			renderComponentsI6[r].enabled = true;
 		}
 		
 		Collider[] colliderComponentsI6 = instButton6.GetComponentsInChildren<Collider>();
-		Collider col;
 		for (int c=0; c<colliderComponentsI6.Length; c++){
-			col = colliderComponentsI6[c];
-			col.enabled = true;
+			colliderComponentsI6[c].enabled = true;
 		}
 	}
 	
 	public void HideInst6(){
 		Renderer[] renderComponentsI6 = instructionsPop6.GetComponentsInChildren<Renderer>();
-		Renderer re;
 		for (int r=0; r<renderComponentsI6.Length; r++){
-			re = renderComponentsI6[r];
-			re.enabled = false;
+			renderComponentsI6[r].enabled = false;
 		}
 		
 		Collider[] colliderComponentsI6 = instButton6.GetComponentsInChildren<Collider>();
-		Collider col;
 		for (int c=0; c<colliderComponentsI6.Length; c++){
-			col = colliderComponentsI6[c];
-			col.enabled = false;
+			colliderComponentsI6[c].enabled = false;
 		}
 	}
 	
 	public void ShowInst7(){
 		Renderer[] renderComponentsI7 = instructionsPop7.GetComponentsInChildren<Renderer>();
-		Renderer re;
 		for (int r=0; r<renderComponentsI7.Length; r++){
-			re = renderComponentsI7[r];
-			re.enabled = true;
+			renderComponentsI7[r].enabled = true;
 		}
 		
 		Collider[] colliderComponentsI7 = instButton7.GetComponentsInChildren<Collider>();
-		Collider col;
 		for (int c=0; c<colliderComponentsI7.Length; c++){
-			col = colliderComponentsI7[c];
-			col.enabled = true;
+			colliderComponentsI7[c].enabled = true;
 		}
 	}
 	
 	public void HideInst7(){
 		Renderer[] renderComponentsI7 = instructionsPop7.GetComponentsInChildren<Renderer>();
-		Renderer re;
 		for (int r=0; r<renderComponentsI7.Length; r++){
-			re = renderComponentsI7[r];
-			re.enabled = false;
+			renderComponentsI7[r].enabled = false;
 		}
 		
 		Collider[] colliderComponentsI7 = instButton7.GetComponentsInChildren<Collider>();
-		Collider col;
 		for (int c=0; c<colliderComponentsI7.Length; c++){
-			col = colliderComponentsI7[c];
-			col.enabled = false;
+			colliderComponentsI7[c].enabled = false;
 		}
 		// Page 7 also turns off sparkleNext, which Start disabled and nothing in this class turns
 		// back on.
@@ -520,33 +428,25 @@ public class MainMenu : MonoBehaviour {
 	
 	public void ShowInst8(){
 		Renderer[] renderComponentsI8 = instructionsPop8.GetComponentsInChildren<Renderer>();
-		Renderer re;
 		for (int r=0; r<renderComponentsI8.Length; r++){
-			re = renderComponentsI8[r];
-			re.enabled = true;
+			renderComponentsI8[r].enabled = true;
 		}
 		
 		Collider[] colliderComponentsI8 = instButton8.GetComponentsInChildren<Collider>();
-		Collider col;
 		for (int c=0; c<colliderComponentsI8.Length; c++){
-			col = colliderComponentsI8[c];
-			col.enabled = true;
+			colliderComponentsI8[c].enabled = true;
 		}
 	}
 	
 	public void HideInst8(){
 		Renderer[] renderComponentsI8 = instructionsPop8.GetComponentsInChildren<Renderer>();
-		Renderer re;
 		for (int r=0; r<renderComponentsI8.Length; r++){
-			re = renderComponentsI8[r];
-			re.enabled = false;
+			renderComponentsI8[r].enabled = false;
 		}
 		
 		Collider[] colliderComponentsI8 = instButton8.GetComponentsInChildren<Collider>();
-		Collider col;
 		for (int c=0; c<colliderComponentsI8.Length; c++){
-			col = colliderComponentsI8[c];
-			col.enabled = false;
+			colliderComponentsI8[c].enabled = false;
 		}
 	}
 	
@@ -555,48 +455,36 @@ public class MainMenu : MonoBehaviour {
 	/// </summary>
 	public void ShowRatePop(){
 		Renderer[] renderComponents = ratePop.GetComponentsInChildren<Renderer>();
-		Renderer rend;
 		for (int r=0; r<renderComponents.Length; r++){
-			rend = renderComponents[r];
-			rend.enabled = true;
+			renderComponents[r].enabled = true;
 		}
 		
 		Collider[] colliderComponents = rateButton.GetComponentsInChildren<Collider>();
-		Collider col;
 		for (int c=0; c<colliderComponents.Length; c++){
-			col = colliderComponents[c];
-			col.enabled = true;
+			colliderComponents[c].enabled = true;
 		}
 		
 		Collider[] colliderComponents2 = rateLaterButton.GetComponentsInChildren<Collider>();
-		Collider col2;
 		for (int c=0; c<colliderComponents2.Length; c++){
-			col2 = colliderComponents2[c];
-			col2.enabled = true;
+			colliderComponents2[c].enabled = true;
 		}
 		
 	}
 	
 	public void HideRatePop(){
 		Renderer[] renderComponents = ratePop.GetComponentsInChildren<Renderer>();
-		Renderer rend;
 		for (int r=0; r<renderComponents.Length; r++){
-			rend = renderComponents[r];
-			rend.enabled = false;
+			renderComponents[r].enabled = false;
 		}
 		
 		Collider[] colliderComponents = rateButton.GetComponentsInChildren<Collider>();
-		Collider col;
 		for (int c=0; c<colliderComponents.Length; c++){
-			col = colliderComponents[c];
-			col.enabled = false;
+			colliderComponents[c].enabled = false;
 		}
 		
 		Collider[] colliderComponents2 = rateLaterButton.GetComponentsInChildren<Collider>();
-		Collider col2;
 		for (int c=0; c<colliderComponents2.Length; c++){
-			col2 = colliderComponents2[c];
-			col2.enabled = false;
+			colliderComponents2[c].enabled = false;
 		}
 		
 	}
