@@ -512,16 +512,12 @@ public class MainMenu : MonoBehaviour {
 	/// are not tinted.
 	/// </summary>
 	void OnMouseDown(){
-		Material mat = renderer.material;
-		Color mycolor = new Color(1f, 1f, 1f, 0.5f);
-		mat.SetColor("_Color", mycolor);
+		renderer.material.SetColor("_Color", new Color(1f, 1f, 1f, 0.5f));
 	}
 	
 	void OnMouseUp(){
 		
-		Material mat = renderer.material;
-		Color mycolor = new Color(1f, 1f, 1f, 1f);
-		mat.SetColor("_Color", mycolor);
+		renderer.material.SetColor("_Color", Color.white);
 		
 		// Tags are tested one after another without else, so a tag matches at most one branch and
 		// unknown tags only restore the colour.

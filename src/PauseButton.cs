@@ -18,15 +18,11 @@ public class PauseButton : MonoBehaviour {
 	}
 	
 	void OnMouseDown(){
-		Material mat = renderer.material;
-		Color mycolor = new Color(1f, 1f, 1f, 0.5f);
-		mat.SetColor("_Color", mycolor);
+		renderer.material.SetColor("_Color", new Color(1f, 1f, 1f, 0.5f));
 	}
 	
 	void OnMouseUp(){
-		Material mat = renderer.material;
-		Color mycolor = new Color(1f, 1f, 1f, 1f);
-		mat.SetColor("_Color", mycolor);
+		renderer.material.SetColor("_Color", Color.white);
 		
 		// Taps while pause is true are ignored; other scripts set pause through IsPaused, so
 		// repeated taps do not open the screen again.

@@ -687,9 +687,7 @@ public class PopWindows : MonoBehaviour {
 	/// half alpha as visual feedback before the matching release acts on it.
 	/// </summary>
 	void OnMouseDown() {
-		Material thisMat = renderer.material;
-		Color thisColor = new Color(1, 1, 1, 0.5f);
-		thisMat.SetColor("_Color", thisColor);
+		renderer.material.SetColor("_Color", new Color(1, 1, 1, 0.5f));
 		GameObject.Find("Sounds").GetComponent<Sounds>().PlayButton();
 	}
 
@@ -699,9 +697,7 @@ public class PopWindows : MonoBehaviour {
 	/// colour reset. Tag strings must match the scene tags exactly, including case.
 	/// </summary>
 	void OnMouseUp() {
-		Material thisMat = renderer.material;
-		Color thisColor = new Color(1, 1, 1, 1);
-		thisMat.SetColor("_Color", thisColor);
+		renderer.material.SetColor("_Color", Color.white);
 		if (tag == "closetest") { HideGameOverPopup(); }
 		if (tag == "instNext1") { HideInstructionsPopup1(); ShowInstructionsPopup2(); }
 		if (tag == "instNext2") { HideInstructionsPopup2(); ShowInstructionsPopup3(); }
