@@ -54,13 +54,11 @@ public class MainMenu : MonoBehaviour {
 		
 		if(sound == "On"){
 			soundOn = true;
-			Material mat_On = Resources.Load("OtherMats/IconSoundOn") as Material;
-			soundButton.renderer.material = mat_On;
+			soundButton.renderer.material = Resources.Load("OtherMats/IconSoundOn") as Material;
 		}
 		else if(sound == "Off"){
 			soundOn = false;
-			Material mat_Off = Resources.Load("OtherMats/IconSoundOff") as Material;
-			soundButton.renderer.material = mat_Off;
+			soundButton.renderer.material = Resources.Load("OtherMats/IconSoundOff") as Material;
 		}
 	}
 	
@@ -73,8 +71,7 @@ public class MainMenu : MonoBehaviour {
 			if(soundOn == true){
 				soundOn = false;
 				PlayerPrefs.SetString("SoundSetting", "Off");
-				Material mat_Off = Resources.Load("OtherMats/IconSoundOff") as Material;
-				soundButton.renderer.material = mat_Off;
+				soundButton.renderer.material = Resources.Load("OtherMats/IconSoundOff") as Material;
 				// Throws if no object named "HomeSounds" exists in the scene or it lacks the
 				// HomeSounds component.
 				GameObject.Find("HomeSounds").GetComponent<HomeSounds>().SetSoundSetting();
@@ -82,8 +79,7 @@ public class MainMenu : MonoBehaviour {
 			else if(soundOn == false){
 				soundOn = true;
 				PlayerPrefs.SetString("SoundSetting", "On");
-				Material mat_On = Resources.Load("OtherMats/IconSoundOn") as Material;
-				soundButton.renderer.material = mat_On;
+				soundButton.renderer.material = Resources.Load("OtherMats/IconSoundOn") as Material;
 				GameObject.Find("HomeSounds").GetComponent<HomeSounds>().SetSoundSetting();
 				GameObject.Find("HomeSounds").GetComponent<HomeSounds>().PlayPopUp();
 			}
@@ -551,15 +547,13 @@ public class MainMenu : MonoBehaviour {
 			ShowSettings();
 			GameObject.Find("HomeSounds").GetComponent<HomeSounds>().PlayPopUp();
 			settingsOpened = true;
-			Material touchedMat = Resources.Load("OtherMats/IconSettingsTrans") as Material;
-			renderer.material = touchedMat;
+			renderer.material = Resources.Load("OtherMats/IconSettingsTrans") as Material;
 		}
 		else if(tag == "SettingsButton" && settingsOpened){
 			HideSettings();
 			GameObject.Find("HomeSounds").GetComponent<HomeSounds>().PlayPopUp();
 			settingsOpened = false;
-			Material touchedMat = Resources.Load("OtherMats/IconSettings") as Material;
-			renderer.material = touchedMat;
+			renderer.material = Resources.Load("OtherMats/IconSettings") as Material;
 		}
 		
 		if(tag == "HowToButton"){
