@@ -117,12 +117,12 @@ public class Candy : MonoBehaviour {
 		paused = true;
 		timerPlaying = false;
 		sounds.StopTimer();
-		GameObject.Find("PauseButton").GetComponent<PauseButton>().IsPaused(true);
+		GameObject.Find("PauseButton").GetComponent<PauseButton>().SetPaused(true);
 	}
 
 	public void UnPauseGame () {
 		paused = false;
-		GameObject.Find("PauseButton").GetComponent<PauseButton>().IsPaused(false);
+		GameObject.Find("PauseButton").GetComponent<PauseButton>().SetPaused(false);
 	}
 
 	/// <summary>

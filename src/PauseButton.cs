@@ -13,8 +13,8 @@ public class PauseButton : MonoBehaviour {
 		pLevel = p;
 	}
 	
-	public void IsPaused(bool ip){
-		pause = ip;
+	public void SetPaused(bool p){
+		pause = p;
 	}
 	
 	void OnMouseDown(){
@@ -24,7 +24,7 @@ public class PauseButton : MonoBehaviour {
 	void OnMouseUp(){
 		renderer.material.SetColor("_Color", Color.white);
 		
-		// Taps while pause is true are ignored; other scripts set pause through IsPaused, so
+		// Taps while pause is true are ignored; other scripts set pause through SetPaused, so
 		// repeated taps do not open the screen again.
 		if(pause == false){
 			GameObject.Find("Candy").GetComponent<Candy>().PauseScreen(pLevel);
